@@ -602,7 +602,7 @@ namespace ZenneNia.Baseball_Stats
                         if( !mDbPresent && !DBPresent() ) return;
                         mDbPresent = true;
                         this.Cursor = Cursors.WaitCursor;
-                        frmFranData frmFranData1 = new frmFranData();
+                        frmFranchises frmFranData1 = new frmFranchises();
                         frmFranData1.MdiParent = this;
                         frmFranData1.Show();
                         this.Cursor = Cursors.Default;
