@@ -1,0 +1,69 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZenneNia.Baseball_Stats.Tests
+{
+	public class LeaguesTests
+	{
+		private static readonly string[] Grids = { "grd1", "grd2", "grd3", "grd4", "grd5", "grd6" };
+
+		private static frmLeagues Open(frmMDI main)
+		{
+			main.Show();
+			ToolBar toolBar = TestDb.Get<ToolBar>(main, "toolBar1");
+			TestDb.Call(main, "toolBar1_ButtonClick", toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[2]));
+			return Assert.IsType<frmLeagues>(Assert.Single(main.MdiChildren));
+		}
+
+		private static string[] Shown(frmLeagues leagues)
+		{
+			return Grids.Select(g => TestDb.Get<DataGrid>(leagues, g)).Where(g => g.Visible).Select(g => g.CaptionText).ToArray();
+		}
+
+		[Fact]
+		public void YearListLaysOutStandingsInRankOrder()
+		{
+			TestDb.Create()
+				.Team(1871, "NA", "", "BNA", "Boston Red Stockings", 3, 20, 10, "", "N", "")
+				.Team(1871, "NA", "", "PH1", "Philadelphia Athletics", 1, 21, 7, "", "Y", "")
+				.Team(1871, "NA", "", "CH1", "Chicago White Stockings", 2, 19, 9, "", "N", "")
+				.Team(1884, "UA", "", "SLU", "St. Louis Maroons", 1, 94, 19, "", "Y", "");
+			using (frmMDI main = new frmMDI())
+			{
+				frmLeagues leagues = Open(main);
+				ComboBox years = TestDb.Get<ComboBox>(leagues, "cboYears");
+				Assert.Equal(new[] { "1871", "1884" }, years.Items.Cast<string>().ToArray());
+
+				Assert.Equal(new[] { "NA -- 1871" }, Shown(leagues));
+				Assert.Equal(new[] { "PH1", "CH1", "BNA" },
+					TestDb.Rows(leagues, "grd1").Rows.Cast<DataRow>().Select(r => (string)r["FranchId"]).ToArray());
+
+				years.SelectedIndex = 1;
+				Assert.Equal(new[] { "NL -- 1884", "AA -- 1884", "UA -- 1884" }, Shown(leagues));
+				Assert.Equal("SLU", TestDb.Rows(leagues, "grd3").Rows[0]["FranchId"]);
+			}
+		}
+
+		/// <summary>Each era gets its own leagues and divisions, and a window sized to them.</summary>
+		[Theory]
+		[InlineData(1880, 340, "NL -- 1880")]
+		[InlineData(1885, 680, "NL -- 1885", "AA -- 1885")]
+		[InlineData(1890, 1000, "NL -- 1890", "AA -- 1890", "PL -- 1890")]
+		[InlineData(1950, 680, "NL -- 1950", "AL -- 1950")]
+		[InlineData(1980, 680, "NL.East -- 1980", "NL.West -- 1980", "AL.East -- 1980", "AL.West -- 1980")]
+		[InlineData(1994, 1000, "NL.East -- 1994", "NL.Central -- 1994", "NL.West -- 1994", "AL.East -- 1994", "AL.Central -- 1994", "AL.West -- 1994")]
+		public void EachEraGetsItsGrids(int year, int width, params string[] captions)
+		{
+			TestDb.Create().Team(1871, "NA", "", "BNA", "Boston Red Stockings", 1, 20, 10, "", "Y", "");
+			using (frmMDI main = new frmMDI())
+			{
+				frmLeagues leagues = Open(main);
+				TestDb.Call(leagues, "GetYear", year);
+				Assert.Equal(captions, Shown(leagues));
+				Assert.Equal(width, leagues.Width);
+			}
+		}
+	}
+}
