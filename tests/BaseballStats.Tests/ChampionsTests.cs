@@ -32,10 +32,7 @@ namespace ZenneNia.Baseball_Stats.Tests
 			Seasons();
 			using (frmMDI main = new frmMDI())
 			{
-				main.Show();
-				ToolBar toolBar = TestDb.Get<ToolBar>(main, "toolBar1");
-				TestDb.Call(main, "toolBar1_ButtonClick", toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[0]));
-				frmChampions champions = Assert.IsType<frmChampions>(Assert.Single(main.MdiChildren));
+				frmChampions champions = Assert.IsType<frmChampions>(TestDb.Toolbar(main, 0));
 
 				// The style maps the column 'WS Wins' with its quotes, as Jet names it.
 				DataTable totals = TestDb.Rows(champions, "grdWSTotals");

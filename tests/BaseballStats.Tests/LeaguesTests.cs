@@ -9,14 +9,6 @@ namespace ZenneNia.Baseball_Stats.Tests
 	{
 		private static readonly string[] Grids = { "grd1", "grd2", "grd3", "grd4", "grd5", "grd6" };
 
-		private static frmLeagues Open(frmMDI main)
-		{
-			main.Show();
-			ToolBar toolBar = TestDb.Get<ToolBar>(main, "toolBar1");
-			TestDb.Call(main, "toolBar1_ButtonClick", toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[2]));
-			return Assert.IsType<frmLeagues>(Assert.Single(main.MdiChildren));
-		}
-
 		private static string[] Shown(frmLeagues leagues)
 		{
 			return Grids.Select(g => TestDb.Get<DataGrid>(leagues, g)).Where(g => g.Visible).Select(g => g.CaptionText).ToArray();
@@ -32,7 +24,7 @@ namespace ZenneNia.Baseball_Stats.Tests
 				.Team(1884, "UA", "", "SLU", "St. Louis Maroons", 1, 94, 19, "", "Y", "");
 			using (frmMDI main = new frmMDI())
 			{
-				frmLeagues leagues = Open(main);
+				frmLeagues leagues = Assert.IsType<frmLeagues>(TestDb.Toolbar(main, 2));
 				ComboBox years = TestDb.Get<ComboBox>(leagues, "cboYears");
 				Assert.Equal(new[] { "1871", "1884" }, years.Items.Cast<string>().ToArray());
 
@@ -59,7 +51,7 @@ namespace ZenneNia.Baseball_Stats.Tests
 			TestDb.Create().Team(1871, "NA", "", "BNA", "Boston Red Stockings", 1, 20, 10, "", "Y", "");
 			using (frmMDI main = new frmMDI())
 			{
-				frmLeagues leagues = Open(main);
+				frmLeagues leagues = Assert.IsType<frmLeagues>(TestDb.Toolbar(main, 2));
 				TestDb.Call(leagues, "GetYear", year);
 				Assert.Equal(captions, Shown(leagues));
 				Assert.Equal(width, leagues.Width);

@@ -22,6 +22,16 @@ namespace ZenneNia.Baseball_Stats.Tests
 		}
 
 		[Fact]
+		public void ExitClosesTheMainWindow()
+		{
+			frmMDI main = new frmMDI();
+			main.Show();
+			main.Menu.MenuItems[0].MenuItems[0].PerformClick();
+			Assert.False(main.Visible);
+			Assert.Empty(Application.OpenForms.Cast<Form>());
+		}
+
+		[Fact]
 		public void AboutShowsTheProductVersion()
 		{
 			using (frmAbout about = new frmAbout())

@@ -65,6 +65,15 @@ namespace ZenneNia.Baseball_Stats.Tests
 			return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
 		}
 
+		/// <summary>Shows the main window and clicks a toolbar button; returns the window it opened.</summary>
+		internal static Form Toolbar(frmMDI main, int button)
+		{
+			main.Show();
+			ToolBar toolBar = Get<ToolBar>(main, "toolBar1");
+			Call(main, "toolBar1_ButtonClick", toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[button]));
+			return Assert.Single(main.MdiChildren);
+		}
+
 		/// <summary>The rows bound to a grid, as SetDataBinding left them.</summary>
 		internal static System.Data.DataTable Rows(object form, string grid)
 		{
