@@ -324,12 +324,12 @@ namespace ZenneNia.Baseball_Stats
         /// The sql must return FranchId, Name, W and L; any other columns it returns, such as Rank,
         /// are not shown.
         /// </summary>
-        internal void GridLeaguesStandings(DataGrid grdX, string sql)
+        internal void GridLeaguesStandings(DataGrid grdX, string sql, params object[] values)
         {
             cOleDbDataAccess oOleDb = new cOleDbDataAccess();
             // This table name "Standings" is also used by ClearLeagueGrid, so the styles of the
             // two methods map to the same table.
-            DataSet rX = oOleDb.GetDataSetGrid(sql,"Standings");
+            DataSet rX = oOleDb.GetDataSetGrid(sql,"Standings", values);
             DataGridTableStyle dgStyle = new DataGridTableStyle();
 
             dgStyle.MappingName = "Standings";

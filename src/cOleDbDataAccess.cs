@@ -176,12 +176,15 @@ namespace ZenneNia.Baseball_Stats {
             return oleDS;
         }
 
-        internal System.Data.DataSet GetDataSetGrid(string sql, string styleName) {
+        internal System.Data.DataSet GetDataSetGrid(string sql, string styleName, params object[] values) {
             // declarations
             // set db connection
             OleDbConnection myConn = new OleDbConnection(connOLEDB);
             // create object of type OleDataAdapter, to retrieve the data
             OleDbDataAdapter myAdapter = new OleDbDataAdapter(sql, myConn);	
+            // values bind to the ? placeholders of sql, in order
+            foreach (object value in values)
+                myAdapter.SelectCommand.Parameters.AddWithValue("?", value);
             // DataSet, in Memory Copy DB
             DataSet myDataSet = new DataSet();
             // fill Object dataset with Data from SQL

@@ -521,7 +521,13 @@ namespace ZenneNia.Baseball_Stats
 					}
 					else if (yearId >= 1914 && yearId <= 1915)
 					{
+						sSQL = "SELECT FranchId, Name, W, L, Rank FROM Teams WHERE LgId = ? AND YearId = ? ORDER BY Rank";
 						grd3.CaptionText = this.CS_LEAGUE_FL + " -- " + yearId;
+						oGridStyleChampions.GridLeaguesStandings(grd3, sSQL, this.CS_LEAGUE_FL, yearId);
+						grd2.CaptionText = this.CS_LEAGUE_AL + " -- " + yearId;
+						oGridStyleChampions.GridLeaguesStandings(grd2, sSQL, this.CS_LEAGUE_AL, yearId);
+						grd1.CaptionText = this.CS_LEAGUE_NL + " -- " + yearId;
+						oGridStyleChampions.GridLeaguesStandings(grd1, sSQL, this.CS_LEAGUE_NL, yearId);
 					}
 					else if (yearId == 1884)
 					{

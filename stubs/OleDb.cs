@@ -43,11 +43,28 @@ namespace System.Data.OleDb
 			inner = new SqliteCommand(OleDbConnection.JetSql(sql), connection.Inner);
 		}
 
+		internal OleDbCommand(SqliteCommand command) { inner = command; }
+
+		public OleDbParameterCollection Parameters { get { return new OleDbParameterCollection(inner.Parameters); } }
+
 		public int ExecuteNonQuery() { return inner.ExecuteNonQuery(); }
 
 		public object ExecuteScalar() { return inner.ExecuteScalar(); }
 
 		public OleDbDataReader ExecuteReader() { return new OleDbDataReader(inner.ExecuteReader()); }
+	}
+
+	public class OleDbParameterCollection
+	{
+		private SqliteParameterCollection inner;
+
+		internal OleDbParameterCollection(SqliteParameterCollection parameters) { inner = parameters; }
+
+		/// <summary>
+		/// Like Jet, binds by position and ignores the name: an unnamed SqliteParameter takes the
+		/// next ? of the statement.
+		/// </summary>
+		public void AddWithValue(string parameterName, object value) { inner.Add(new SqliteParameter { Value = value }); }
 	}
 
 	public class OleDbDataReader
@@ -73,6 +90,8 @@ namespace System.Data.OleDb
 		}
 
 		public OleDbDataAdapter(string sql, string connectionString) : this(sql, new OleDbConnection(connectionString)) { }
+
+		public OleDbCommand SelectCommand { get { return new OleDbCommand(inner.SelectCommand); } }
 
 		public int Fill(DataSet dataSet, string srcTable) { return inner.Fill(dataSet, srcTable); }
 

@@ -14,6 +14,11 @@ namespace ZenneNia.Baseball_Stats.Tests
 			return Grids.Select(g => TestDb.Get<DataGrid>(leagues, g)).Where(g => g.Visible).Select(g => g.CaptionText).ToArray();
 		}
 
+		private static string[] Franchises(frmLeagues leagues, string grid)
+		{
+			return TestDb.Rows(leagues, grid).Rows.Cast<DataRow>().Select(r => (string)r["FranchId"]).ToArray();
+		}
+
 		[Fact]
 		public void YearListLaysOutStandingsInRankOrder()
 		{
@@ -21,20 +26,31 @@ namespace ZenneNia.Baseball_Stats.Tests
 				.Team(1871, "NA", "", "BNA", "Boston Red Stockings", 3, 20, 10, "", "N", "")
 				.Team(1871, "NA", "", "PH1", "Philadelphia Athletics", 1, 21, 7, "", "Y", "")
 				.Team(1871, "NA", "", "CH1", "Chicago White Stockings", 2, 19, 9, "", "N", "")
-				.Team(1884, "UA", "", "SLU", "St. Louis Maroons", 1, 94, 19, "", "Y", "");
+				.Team(1884, "UA", "", "SLU", "St. Louis Maroons", 1, 94, 19, "", "Y", "")
+				.Team(1914, "NL", "", "NYG", "New York Giants", 2, 84, 70, "", "N", "")
+				.Team(1914, "NL", "", "ATL", "Boston Braves", 1, 94, 59, "", "Y", "Y")
+				.Team(1914, "AL", "", "OAK", "Philadelphia Athletics", 1, 99, 53, "", "Y", "N")
+				.Team(1914, "FL", "", "CHF", "Chicago Chi-Feds", 2, 87, 67, "", "N", "")
+				.Team(1914, "FL", "", "IND", "Indianapolis Hoosiers", 1, 88, 65, "", "Y", "");
 			using (frmMDI main = new frmMDI())
 			{
 				frmLeagues leagues = Assert.IsType<frmLeagues>(TestDb.Toolbar(main, 2));
 				ComboBox years = TestDb.Get<ComboBox>(leagues, "cboYears");
-				Assert.Equal(new[] { "1871", "1884" }, years.Items.Cast<string>().ToArray());
+				Assert.Equal(new[] { "1871", "1884", "1914" }, years.Items.Cast<string>().ToArray());
 
 				Assert.Equal(new[] { "NA -- 1871" }, Shown(leagues));
-				Assert.Equal(new[] { "PH1", "CH1", "BNA" },
-					TestDb.Rows(leagues, "grd1").Rows.Cast<DataRow>().Select(r => (string)r["FranchId"]).ToArray());
+				Assert.Equal(new[] { "PH1", "CH1", "BNA" }, Franchises(leagues, "grd1"));
 
 				years.SelectedIndex = 1;
 				Assert.Equal(new[] { "NL -- 1884", "AA -- 1884", "UA -- 1884" }, Shown(leagues));
-				Assert.Equal("SLU", TestDb.Rows(leagues, "grd3").Rows[0]["FranchId"]);
+				Assert.Equal(new[] { "SLU" }, Franchises(leagues, "grd3"));
+
+				// The Federal League years: each grid is refilled with its own league's season.
+				years.SelectedIndex = 2;
+				Assert.Equal(new[] { "NL -- 1914", "AL -- 1914", "FL -- 1914" }, Shown(leagues));
+				Assert.Equal(new[] { "ATL", "NYG" }, Franchises(leagues, "grd1"));
+				Assert.Equal(new[] { "OAK" }, Franchises(leagues, "grd2"));
+				Assert.Equal(new[] { "IND", "CHF" }, Franchises(leagues, "grd3"));
 			}
 		}
 
