@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -21,11 +20,6 @@ namespace ZenneNia.Baseball_Stats.Tests
 				.Team(2007, "AL", "E", "BOS", "Boston Red Sox", 1, 96, 66, "Y", "Y", "Y");
 		}
 
-		private static string[] List(DataTable rows, Func<DataRow, object> column)
-		{
-			return rows.Rows.Cast<DataRow>().Select(r => column(r).ToString()).ToArray();
-		}
-
 		[Fact]
 		public void ToolbarChampionsCountsTitlesAndSplitsDivisions()
 		{
@@ -37,11 +31,11 @@ namespace ZenneNia.Baseball_Stats.Tests
 				// The style maps the column 'WS Wins' with its quotes, as Jet names it.
 				DataTable totals = TestDb.Rows(champions, "grdWSTotals");
 				Assert.Equal(new[] { "Boston Americans 1", "Boston Red Sox 2" },
-					List(totals, r => r["Name"] + " " + r["'WS Wins'"]).OrderBy(s => s).ToArray());
-				Assert.Equal(new[] { "1903", "2004", "2007" }, List(TestDb.Rows(champions, "grdWSYears"), r => r["YearId"]));
-				Assert.Equal(new[] { "ATL" }, List(TestDb.Rows(champions, "grdNLEast"), r => r["FranchId"]));
-				Assert.Equal(new[] { "STL" }, List(TestDb.Rows(champions, "grdNLCentral"), r => r["FranchId"]));
-				Assert.Equal(new[] { "NYY 2004", "BOS 2007" }, List(TestDb.Rows(champions, "grdALEast"), r => r["FranchId"] + " " + r["YearId"]));
+					TestDb.List(totals, r => r["Name"] + " " + r["'WS Wins'"]).OrderBy(s => s).ToArray());
+				Assert.Equal(new[] { "1903", "2004", "2007" }, TestDb.List(TestDb.Rows(champions, "grdWSYears"), r => r["YearId"]));
+				Assert.Equal(new[] { "ATL" }, TestDb.List(TestDb.Rows(champions, "grdNLEast"), r => r["FranchId"]));
+				Assert.Equal(new[] { "STL" }, TestDb.List(TestDb.Rows(champions, "grdNLCentral"), r => r["FranchId"]));
+				Assert.Equal(new[] { "NYY 2004", "BOS 2007" }, TestDb.List(TestDb.Rows(champions, "grdALEast"), r => r["FranchId"] + " " + r["YearId"]));
 				Assert.Empty(TestDb.Rows(champions, "grdALWest").Rows);
 			}
 		}
@@ -59,7 +53,7 @@ namespace ZenneNia.Baseball_Stats.Tests
 				Assert.Equal("WS Yearly Wins", TestDb.Get<DataGrid>(champs, "grd1").CaptionText);
 				// 1904 had a league winner but no World Series, so it is left out.
 				Assert.Equal(new[] { "1903 BOS Y", "1903 PIT N", "2004 BOS Y", "2004 STL N", "2007 BOS Y" },
-					List(TestDb.Rows(champs, "grd1"), r => r["YearId"] + " " + r["FranchId"] + " " + r["WSWin"]));
+					TestDb.List(TestDb.Rows(champs, "grd1"), r => r["YearId"] + " " + r["FranchId"] + " " + r["WSWin"]));
 			}
 		}
 	}

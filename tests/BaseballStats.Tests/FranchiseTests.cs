@@ -31,7 +31,7 @@ namespace ZenneNia.Baseball_Stats.Tests
 
 				DataGrid teams = TestDb.Get<DataGrid>(franchises, "grdTeams");
 				DataTable list = (DataTable)teams.DataSource;
-				Assert.Equal(new[] { "BOS", "NYY" }, list.Rows.Cast<DataRow>().Select(r => (string)r["FranchId"]).ToArray());
+				Assert.Equal(new[] { "BOS", "NYY" }, TestDb.List(list, r => r["FranchId"]));
 
 				// A click on any cell of the Boston row picks the franchise.
 				teams.CurrentCell = new DataGridCell(0, 1);
@@ -45,7 +45,7 @@ namespace ZenneNia.Baseball_Stats.Tests
 				Assert.Equal(new[] { "2004", "2007" }, years.Items.Cast<string>().ToArray());
 				years.SelectedIndex = 0;
 				Assert.Equal(new[] { "Ortiz", "Ramirez" },
-					TestDb.Rows(franchises, "grdPlayers").Rows.Cast<DataRow>().Select(r => (string)r["NameLast"]).OrderBy(s => s).ToArray());
+					TestDb.List(TestDb.Rows(franchises, "grdPlayers"), r => r["NameLast"]).OrderBy(s => s).ToArray());
 			}
 		}
 	}

@@ -1,4 +1,3 @@
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -12,11 +11,6 @@ namespace ZenneNia.Baseball_Stats.Tests
 		private static string[] Shown(frmLeagues leagues)
 		{
 			return Grids.Select(g => TestDb.Get<DataGrid>(leagues, g)).Where(g => g.Visible).Select(g => g.CaptionText).ToArray();
-		}
-
-		private static string[] Franchises(frmLeagues leagues, string grid)
-		{
-			return TestDb.Rows(leagues, grid).Rows.Cast<DataRow>().Select(r => (string)r["FranchId"]).ToArray();
 		}
 
 		[Fact]
@@ -39,18 +33,18 @@ namespace ZenneNia.Baseball_Stats.Tests
 				Assert.Equal(new[] { "1871", "1884", "1914" }, years.Items.Cast<string>().ToArray());
 
 				Assert.Equal(new[] { "NA -- 1871" }, Shown(leagues));
-				Assert.Equal(new[] { "PH1", "CH1", "BNA" }, Franchises(leagues, "grd1"));
+				Assert.Equal(new[] { "PH1", "CH1", "BNA" }, TestDb.List(TestDb.Rows(leagues, "grd1"), r => r["FranchId"]));
 
 				years.SelectedIndex = 1;
 				Assert.Equal(new[] { "NL -- 1884", "AA -- 1884", "UA -- 1884" }, Shown(leagues));
-				Assert.Equal(new[] { "SLU" }, Franchises(leagues, "grd3"));
+				Assert.Equal(new[] { "SLU" }, TestDb.List(TestDb.Rows(leagues, "grd3"), r => r["FranchId"]));
 
 				// The Federal League years: each grid is refilled with its own league's season.
 				years.SelectedIndex = 2;
 				Assert.Equal(new[] { "NL -- 1914", "AL -- 1914", "FL -- 1914" }, Shown(leagues));
-				Assert.Equal(new[] { "ATL", "NYG" }, Franchises(leagues, "grd1"));
-				Assert.Equal(new[] { "OAK" }, Franchises(leagues, "grd2"));
-				Assert.Equal(new[] { "IND", "CHF" }, Franchises(leagues, "grd3"));
+				Assert.Equal(new[] { "ATL", "NYG" }, TestDb.List(TestDb.Rows(leagues, "grd1"), r => r["FranchId"]));
+				Assert.Equal(new[] { "OAK" }, TestDb.List(TestDb.Rows(leagues, "grd2"), r => r["FranchId"]));
+				Assert.Equal(new[] { "IND", "CHF" }, TestDb.List(TestDb.Rows(leagues, "grd3"), r => r["FranchId"]));
 			}
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -72,6 +73,12 @@ namespace ZenneNia.Baseball_Stats.Tests
 			ToolBar toolBar = Get<ToolBar>(main, "toolBar1");
 			Call(main, "toolBar1_ButtonClick", toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[button]));
 			return Assert.Single(main.MdiChildren);
+		}
+
+		/// <summary>One text per row, made by column.</summary>
+		internal static string[] List(System.Data.DataTable rows, Func<System.Data.DataRow, object> column)
+		{
+			return rows.Rows.Cast<System.Data.DataRow>().Select(r => column(r).ToString()).ToArray();
 		}
 
 		/// <summary>The rows bound to a grid, as SetDataBinding left them.</summary>
