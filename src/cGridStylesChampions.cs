@@ -398,9 +398,8 @@ namespace ZenneNia.Baseball_Stats
             grdX.CaptionText = "";
 
             cOleDbDataAccess oOleDb = new cOleDbDataAccess();
-            // The data is named "ClearGrid" while the style below maps "Standings", so the style
-            // applies only if the grid already holds a matching name.
-            DataSet rX = oOleDb.GetDataSetGrid(sql, "ClearGrid");
+            // The data is named "Standings", the same as the style below maps.
+            DataSet rX = oOleDb.GetDataSetGrid(sql, "Standings");
             DataGridTableStyle dgStyle = new DataGridTableStyle();
 
             // Uses the same mapping name as GridLeaguesStandings; on a grid that already has this

@@ -169,6 +169,7 @@ namespace ZenneNia.Baseball_Stats {
                 oleDA.Fill(oleDS, "sql");
             } catch (Exception e) {
                 Console.WriteLine("GetDataSet Error: " + e.ToString());
+                mError = e.Message.ToString();
             } finally {
                 oleDA.Dispose();
             }	

@@ -621,6 +621,7 @@ namespace ZenneNia.Baseball_Stats
                         frmAbout myForm = new frmAbout();
                         // Modal and not an MDI child, so it blocks the main window until closed.
                         myForm.ShowDialog();
+                        myForm.Dispose();
                 }
 
                 private void mnuPSWebsite_Click( object sender, System.EventArgs e )
